@@ -1,0 +1,4 @@
+namespace DevExpress.Data.Helpers {
+	public interface IListServer {
+	}
+}

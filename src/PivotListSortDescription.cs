@@ -1,0 +1,4 @@
+namespace DevExpress.Data.PivotGrid {
+	public class PivotListSortDescription {
+	}
+}
