@@ -10,7 +10,8 @@ for (int i = 0; i < server.Count; i++)
 Console.WriteLine($"HasNullValues {server.HasNullValues(null)}");
 
 class RowServer : ArrayList, IPivotListServer {
-	public List<ListSourceGroupInfo> ApplySort(List<PivotListSortDescription> sorts, int groupCount, List<ListSourceSummaryItem> summaryInfo, List<ListSourceSummaryItem> totalSummaryInfo, bool loadAllDepth) => new();
+	public List<ListSourceGroupInfo> ApplySort(List<PivotListSortDescription> sorts, int groupCount,
+		List<ListSourceSummaryItem> summaryInfo, List<ListSourceSummaryItem> totalSummaryInfo, bool loadAllDepth) => new();
 	public List<ListSourceGroupInfo> GetCrossGroups(List<ListSourceGroupInfo> groupList1, List<ListSourceGroupInfo> groupList2) => new();
 	public bool HasNullValues(PropertyDescriptor descriptor) => Contains(null);
 	public bool IsOthersFieldValue(object fieldValue) => "Others".Equals(fieldValue);
